@@ -20,7 +20,9 @@ static int set(int *value, int v)
 
 static int step(int *value, int n)
 {
-    return set(value, *value + n < 0 ? 0 : *value + n > 100 ? 100 : *value + n);
+    int v = *value + n;
+    *value = v < 0 ? 0 : v > 100 ? 100 : v;
+    return 1;
 }
 
 int SetDisplayEffectMovie(int show) { return osd(show, "display movie"); }
